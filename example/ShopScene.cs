@@ -63,13 +63,17 @@ public static class ShopScene
         return eggstore;
     }
 
-    /// <summary>Sends a tap to the script that has a button of that name; false when none has.</summary>
+    /// <summary>Sends a tap to the script that has a button of that name, if the button is on screen; false when none has.</summary>
     public static bool tap(GameObject eggstore, string button)
     {
         UImanager ui = eggstore.GetComponent<UImanager>();
         GameObject target = typeof(shopuibutton).GetMethod(button, buttons) != null ? ui.a2
             : typeof(UImanager).GetMethod(button, buttons) != null ? eggstore : null;
-        target?.SendMessage(button);
+        // The skin buttons sit on the shop's panel, so they take no tap while the shop is closed.
+        if (target != ui.a2 || ui.buttonpanel.activeSelf)
+        {
+            target?.SendMessage(button);
+        }
         return target != null;
     }
 

@@ -87,6 +87,10 @@ public class ShopTests
     public void buying_a_skin_unlocks_and_saves_it_and_takes_the_price()
     {
         UImanager ui = open(25);
+        tap(ui, "disableeggstore");
+        tap(ui, "burger");
+        Assert.Equal(0, PlayerPrefs.GetInt("yesburger", 0));
+        tap(ui, "eggstorebutton");
 
         tap(ui, "burger");
 
