@@ -8,7 +8,7 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class UImanager : MonoBehaviour
 {
-    private Color truecolor;
+    private Color applebuttoncolor;
     public Image storebackground;
     public GameObject TK2DGUI;
     public GameObject gamemanager;
@@ -95,10 +95,10 @@ public class UImanager : MonoBehaviour
         // Alpha defaults to 0 so that on a first run, with no keys saved, every item button starts
         // invisible; r, g and b default to 1 (white) so the sprite shows untinted once alpha
         // becomes 1.
-        truecolor.a = PlayerPrefs.GetFloat("truecolor.a", 0);
-        truecolor.b = PlayerPrefs.GetFloat("truecolor.b", 1);
-        truecolor.r = PlayerPrefs.GetFloat("truecolor.r", 1);
-        truecolor.g = PlayerPrefs.GetFloat("truecolor.g", 1);
+        applebuttoncolor.a = PlayerPrefs.GetFloat("truecolor.a", 0);
+        applebuttoncolor.b = PlayerPrefs.GetFloat("truecolor.b", 1);
+        applebuttoncolor.r = PlayerPrefs.GetFloat("truecolor.r", 1);
+        applebuttoncolor.g = PlayerPrefs.GetFloat("truecolor.g", 1);
 
         burgerbuttoncolor.a = PlayerPrefs.GetFloat("burgercolor.a", 0);
         burgerbuttoncolor.b = PlayerPrefs.GetFloat("burgercolor.b", 1);
@@ -173,7 +173,7 @@ public class UImanager : MonoBehaviour
         // Assignment order does not matter; each button only gets its own colour. The a3 to a16
         // mapping must stay in step with the key names used in eggstorebutton.
         a3.GetComponent<Image>().color = burgerbuttoncolor;
-        a2.GetComponent<Image>().color = truecolor;
+        a2.GetComponent<Image>().color = applebuttoncolor;
         a4.GetComponent<Image>().color = teapotbuttoncolor;
         a5.GetComponent<Image>().color = nipplebuttoncolor;
         a6.GetComponent<Image>().color = cactibuttoncolor;
@@ -261,11 +261,11 @@ public class UImanager : MonoBehaviour
                 // that an item was affordable at some point rather than that it still is.
                 A2 = true;
                 A2B.SetActive(false);
-                truecolor.a = 1;
-                a2.GetComponent<Image>().color = truecolor;
+                applebuttoncolor.a = 1;
+                a2.GetComponent<Image>().color = applebuttoncolor;
                 // Writing the alpha back makes Start show the same state next launch. Alpha 1
                 // shows the button, alpha 0 hides its image while the A*B object is shown instead.
-                PlayerPrefs.SetFloat("truecolor.a", truecolor.a);
+                PlayerPrefs.SetFloat("truecolor.a", applebuttoncolor.a);
 
 
 
@@ -274,9 +274,9 @@ public class UImanager : MonoBehaviour
             {
                 Debug.Log("aaaa");
                 A2B.SetActive(true);
-                truecolor.a = 0;
-                a2.GetComponent<Image>().color = truecolor;
-                PlayerPrefs.SetFloat("truecolor.a", truecolor.a);
+                applebuttoncolor.a = 0;
+                a2.GetComponent<Image>().color = applebuttoncolor;
+                PlayerPrefs.SetFloat("truecolor.a", applebuttoncolor.a);
             }
         }
 
