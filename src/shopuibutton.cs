@@ -101,7 +101,7 @@ public class shopuibutton : MonoBehaviour
 
         else if (yesapple == 1)
         {
-            // Every list below is indexed by this slot. So each of the seven lists needs at least
+            // Every list below is indexed by this slot. So each of the eight lists needs at least
             // 2 entries here, and at least 16 for guy, or the SetActive(true) line throws
             // IndexOutOfRangeException. Entry 1 of every list must belong to the same skin.
             gamemanagerscript.currentplayerindex = 1;
@@ -209,7 +209,7 @@ public class shopuibutton : MonoBehaviour
             gamemanagerscript.gameoverbackgroundlist[gamemanagerscript.currentgameoverbackgroundlist].SetActive(true);
 
 
-            // Game-over picture, slot 1. This is the last of the seven lists updated for the skin.
+            // Game-over picture, slot 1. This is the last of the eight lists updated for the skin.
             gamemanagerscript.currentgameoverpictureindex = 1;
             //数据存储
             PlayerPrefs.SetInt("currentgameoverpictureindex", gamemanagerscript.currentgameoverpictureindex);
@@ -221,7 +221,7 @@ public class shopuibutton : MonoBehaviour
 
             // Only this entry of gameoverpicturelist stays active after the hide loop.
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes only after all seven lists are switched and saved. A buy tap never
+            // The shop closes only after all eight lists are switched and saved. A buy tap never
             // reaches this line, so the shop stays open after a purchase.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
@@ -230,7 +230,7 @@ public class shopuibutton : MonoBehaviour
 
     /// <summary>
     /// Egg skin, slot 0. It has no price and no unlock flag, so it can always be equipped. It runs
-    /// the same seven hide-then-show steps as the other skins, then closes the shop. Each list
+    /// the same eight hide-then-show steps as the other skins, then closes the shop. Each list
     /// needs at least one entry, or indexing slot 0 throws.
     /// </summary>
     public void egg()
@@ -566,7 +566,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 3.
+            // The shop closes after all eight lists point at slot 3.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
         }
@@ -800,7 +800,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 5.
+            // The shop closes after all eight lists point at slot 5.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
         }
@@ -1034,7 +1034,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 7.
+            // The shop closes after all eight lists point at slot 7.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
         }
@@ -1267,7 +1267,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 9.
+            // The shop closes after all eight lists point at slot 9.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
         }
@@ -1500,7 +1500,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 11.
+            // The shop closes after all eight lists point at slot 11.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
 
@@ -1734,7 +1734,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 13.
+            // The shop closes after all eight lists point at slot 13.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
 
@@ -1969,7 +1969,7 @@ public class shopuibutton : MonoBehaviour
             }
 
             gamemanagerscript.gameoverpicturelist[gamemanagerscript.currentgameoverpictureindex].SetActive(true);
-            // The shop closes after all seven lists point at slot 15.
+            // The shop closes after all eight lists point at slot 15.
             uimanager.GetComponent<UImanager>().disableeggstore();
 
 
